@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class CardsInRowPanel : MonoBehaviour
+{
+	public UILabel cardsInRow;
+
+	public void Sync()
+	{
+		// Label is overwritten only when Sync is called, never automatically.
+		cardsInRow.text = string.Format("{0}", (object)The.gameLogic.GetTopStrategy().currentCardsInRow);
+	}
+}
