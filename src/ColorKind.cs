@@ -1,0 +1,10 @@
+namespace UIExtentions
+{
+    public enum ColorKind
+    {
+        Red,
+        Green,
+        Blue,
+        Yellow
+    }
+}

@@ -1,0 +1,7 @@
+public class ScorePanel
+{
+    public static void SetScore(UILabel label, int score, string format)
+    {
+        label.text = string.Format(format, score);
+    }
+}

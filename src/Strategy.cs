@@ -1,0 +1,4 @@
+public class Strategy
+{
+    public int currentCardsInRow;
+}

@@ -1,0 +1,5 @@
+public static class The
+{
+    public static GameLogic gameLogic;
+    public static LevelConfig level;
+}
