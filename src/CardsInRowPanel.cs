@@ -7,6 +7,6 @@ public class CardsInRowPanel : MonoBehaviour
 	public void Sync()
 	{
 		// Label is overwritten only when Sync is called, never automatically.
-		cardsInRow.text = string.Format("{0}", (object)The.gameLogic.GetTopStrategy().currentCardsInRow);
+		cardsInRow.text = string.Format("{0}", The.gameLogic.GetTopStrategy().currentCardsInRow);
 	}
 }
